@@ -1,0 +1,34 @@
+namespace Intuit.Sb.Cdm {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.intuit.com/sb/cdm/v2")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.intuit.com/sb/cdm/v2", IsNullable=false)]
+    public class CompanyRequest {
+        
+        private postAction actionField;
+        
+        private CompanyMetaData companyMetaDataField;
+        
+        public postAction Action {
+            get {
+                return this.actionField;
+            }
+            set {
+                this.actionField = value;
+            }
+        }
+        
+        public CompanyMetaData CompanyMetaData {
+            get {
+                return this.companyMetaDataField;
+            }
+            set {
+                this.companyMetaDataField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,35 @@
+namespace Intuit.Sb.Cdm {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.intuit.com/sb/cdm/v2")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://www.intuit.com/sb/cdm/v2", IsNullable=false)]
+    public class CreditCardChargeQuery : TransactionQueryBase {
+        
+        private bool includeLineField;
+        
+        private bool includeLineFieldSpecified;
+        
+        public bool IncludeLine {
+            get {
+                return this.includeLineField;
+            }
+            set {
+                this.includeLineField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool IncludeLineSpecified {
+            get {
+                return this.includeLineFieldSpecified;
+            }
+            set {
+                this.includeLineFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,239 @@
+namespace Intuit.Sb.Cdm {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.intuit.com/sb/cdm/v2")]
+    public class InvoiceHeader : HeaderSales {
+        private IdType aRAccountIdField;
+
+        private string aRAccountNameField;
+
+        private IdType salesTermIdField;
+
+        private string salesTermNameField;
+
+        private System.DateTime dueDateField;
+
+        private bool dueDateFieldSpecified;
+
+        private PhysicalAddress billAddrField;
+
+        private PhysicalAddress shipAddrField;
+
+        private string billEmailField;
+
+        private IdType shipMethodIdField;
+
+        private string shipMethodNameField;
+
+        private decimal balanceField;
+
+        private bool balanceFieldSpecified;
+
+        private decimal itemField;
+
+        private ItemChoiceType2 itemElementNameField;
+
+        private IdType discountAccountIdField;
+
+        private string discountAccountNameField;
+
+        private bool discountTaxableField;
+
+        private bool discountTaxableFieldSpecified;
+
+        private IdType[] txnIdField;
+
+        public IdType ARAccountId {
+            get {
+                return this.aRAccountIdField;
+            }
+            set {
+                this.aRAccountIdField = value;
+            }
+        }
+
+        public string ARAccountName {
+            get {
+                return this.aRAccountNameField;
+            }
+            set {
+                this.aRAccountNameField = value;
+            }
+        }
+
+        public IdType SalesTermId {
+            get {
+                return this.salesTermIdField;
+            }
+            set {
+                this.salesTermIdField = value;
+            }
+        }
+
+        public string SalesTermName {
+            get {
+                return this.salesTermNameField;
+            }
+            set {
+                this.salesTermNameField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "date")]
+        public System.DateTime DueDate {
+            get {
+                return this.dueDateField;
+            }
+            set {
+                this.dueDateField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DueDateSpecified {
+            get {
+                return this.dueDateFieldSpecified;
+            }
+            set {
+                this.dueDateFieldSpecified = value;
+            }
+        }
+
+        public PhysicalAddress BillAddr {
+            get {
+                return this.billAddrField;
+            }
+            set {
+                this.billAddrField = value;
+            }
+        }
+
+        public PhysicalAddress ShipAddr {
+            get {
+                return this.shipAddrField;
+            }
+            set {
+                this.shipAddrField = value;
+            }
+        }
+
+        public string BillEmail {
+            get {
+                return this.billEmailField;
+            }
+            set {
+                this.billEmailField = value;
+            }
+        }
+
+        public IdType ShipMethodId {
+            get {
+                return this.shipMethodIdField;
+            }
+            set {
+                this.shipMethodIdField = value;
+            }
+        }
+
+        public string ShipMethodName {
+            get {
+                return this.shipMethodNameField;
+            }
+            set {
+                this.shipMethodNameField = value;
+            }
+        }
+
+        public decimal Balance {
+            get {
+                return this.balanceField;
+            }
+            set {
+                this.balanceField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool BalanceSpecified {
+            get {
+                return this.balanceFieldSpecified;
+            }
+            set {
+                this.balanceFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("DiscountAmt", typeof(decimal))]
+        [System.Xml.Serialization.XmlElementAttribute("DiscountRate", typeof(decimal))]
+        [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
+        public decimal Item {
+            get {
+                return this.itemField;
+            }
+            set {
+                this.itemField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public ItemChoiceType2 ItemElementName {
+            get {
+                return this.itemElementNameField;
+            }
+            set {
+                this.itemElementNameField = value;
+            }
+        }
+
+        public IdType DiscountAccountId {
+            get {
+                return this.discountAccountIdField;
+            }
+            set {
+                this.discountAccountIdField = value;
+            }
+        }
+
+        public string DiscountAccountName {
+            get {
+                return this.discountAccountNameField;
+            }
+            set {
+                this.discountAccountNameField = value;
+            }
+        }
+
+        public bool DiscountTaxable {
+            get {
+                return this.discountTaxableField;
+            }
+            set {
+                this.discountTaxableField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool DiscountTaxableSpecified {
+            get {
+                return this.discountTaxableFieldSpecified;
+            }
+            set {
+                this.discountTaxableFieldSpecified = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("TxnId")]
+        public IdType[] TxnId {
+            get {
+                return this.txnIdField;
+            }
+            set {
+                this.txnIdField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Intuit.Sb.Cdm {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.intuit.com/sb/cdm/v2")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(CustomerQuery))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(JobQuery))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(OtherNameQuery))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VendorQuery))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(EmployeeQuery))]
+    public abstract class NameQueryBase : ListQueryBase {
+    }
+}
