@@ -13,10 +13,6 @@ using System.Windows;
 
 using DevDefined.OAuth.Consumer;
 using DevDefined.OAuth.Framework;
-using Intuit.Ipp.Core;
-using Intuit.Ipp.Data;
-using Intuit.Ipp.DataService;
-using Intuit.Ipp.Exception;
 using OAuthHelper.Properties;
 using Intuit.Platform.Client.OAuth;
 

@@ -23,7 +23,7 @@ namespace Intuit.TimeAndBilling
 {
 	public class TimeEntrySyncServiceModel : INotifyPropertyChanged
 	{
-		const string _server = "https://workplace.intuit.com/s/";
+		static readonly string _server = System.Configuration.ConfigurationManager.AppSettings["ServerUrl"] ?? "https://workplace.intuit.com/s/";
 		const string _appToken = "YOUR_APP_TOKEN";
 		const string _dbNameContains = "Time";
 
@@ -220,7 +220,7 @@ namespace Intuit.TimeAndBilling
 				if (info != null)
 				{
 					DateTime lastModifiedDateTime = info.LastWriteTime;
-					diffMinutes = (DateTime.Now - lastModifiedDateTime).Hours;
+					diffMinutes = (int)(DateTime.Now - lastModifiedDateTime).TotalHours;
 				}
 			}
 			catch (Exception)

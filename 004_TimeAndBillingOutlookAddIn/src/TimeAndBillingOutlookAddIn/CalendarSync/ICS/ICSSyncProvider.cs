@@ -259,12 +259,12 @@ namespace TimeAndBillingOutlookAddIn.CalendarSync.ICS
         }
 
         /// <summary>
-        /// Releases the COM object.
+        /// Releases the COM object; an object that is not a COM object needs no release.
         /// </summary>
         /// <param name="obj">The obj.</param>
         private static void Release(object obj)
         {
-            if (obj != null)
+            if (obj != null && Marshal.IsComObject(obj))
             {
                 Marshal.ReleaseComObject(obj);
             }

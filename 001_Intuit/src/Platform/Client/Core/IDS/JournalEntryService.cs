@@ -3,7 +3,6 @@ namespace Intuit.Platform.Client.Core.IDS
     using Intuit.Platform.Client.Core;
     
     using System.Collections.Generic;
-    using Intuit.Common.Util;
     
     using Intuit.Sb.Cdm;
 

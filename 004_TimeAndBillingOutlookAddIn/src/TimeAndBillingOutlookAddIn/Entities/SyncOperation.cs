@@ -1,0 +1,12 @@
+namespace TimeAndBillingOutlookAddIn.Entities
+{
+    /// <summary>
+    /// What happened to a synced item.
+    /// </summary>
+    public enum SyncOperation
+    {
+        Add,
+        Update,
+        Delete
+    }
+}
