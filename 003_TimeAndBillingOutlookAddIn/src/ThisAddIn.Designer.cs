@@ -269,4 +269,12 @@ namespace TimeAndBillingOutlookAddIn
         #endregion
 
     }
+
+    /// <summary>
+    /// The add-in's globals, set as the add-in runtime initializes it.
+    /// </summary>
+    internal static class Globals
+    {
+        internal static ThisAddIn ThisAddIn;
+    }
 }

@@ -83,12 +83,13 @@ namespace Intuit.TimeAndBilling
         }
 
         /// <summary>
-        /// Answers first; the host is then closed and the program's dispatcher shut down.
+        /// Answers first: a moment later the host is closed and the program's dispatcher shut down.
         /// </summary>
         public void ShutdownSyncService()
         {
             ThreadPool.QueueUserWorkItem(delegate
             {
+                Thread.Sleep(500);
                 _ServiceHost.Close();
                 _dispatcher.InvokeShutdown();
             });

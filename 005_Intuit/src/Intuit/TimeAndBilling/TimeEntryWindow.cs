@@ -461,10 +461,10 @@ namespace Intuit.TimeAndBilling {
             foundJob = TEViewModel.JobList.ToList<CustomerJob_DTO>().Find(
                     delegate(CustomerJob_DTO job)
                     {
-                        // A sub-customer row matches on JobId. A customer row matches on
+                        // A job row matches on JobId. A customer row matches on
                         // CustomerId only when the payload has no JobId, so a job entry never
                         // selects its parent customer.
-                        if(job.Type == CustomerJobTypeEnum.SubCustomer && TEViewModel.TAPayload.TAInfo.JobId != null && IdTypeCompare(job.Id, TEViewModel.TAPayload.TAInfo.JobId))
+                        if(job.Type == CustomerJobTypeEnum.Job && TEViewModel.TAPayload.TAInfo.JobId != null && IdTypeCompare(job.Id, TEViewModel.TAPayload.TAInfo.JobId))
                         {
                             return true;
                         }
@@ -753,10 +753,10 @@ namespace Intuit.TimeAndBilling {
             CustomerJob_DTO cust = custDropDown.SelectedItem as CustomerJob_DTO;
             if(cust != null)
             {
-                // For a sub-customer, its parent goes into CustomerId and its own id into JobId. A
+                // For a job, its parent customer goes into CustomerId and its own id into JobId. A
                 // plain customer clears JobId, which SelectCustomerJobAndServiceItem relies on to
                 // match customer rows.
-                if(((CustomerJobTypeEnum)cust.Type).Equals(CustomerJobTypeEnum.SubCustomer))
+                if(((CustomerJobTypeEnum)cust.Type).Equals(CustomerJobTypeEnum.Job))
                 {
                     payload.CustomerId = cust.CustomerId;
                     payload.CustomerName = cust.CustomerName;
