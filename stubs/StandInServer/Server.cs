@@ -286,7 +286,7 @@ namespace StandInServer
             string secret = this.NewToken("cs");
             this.consumers[key] = secret;
             // The secret comes first: the caller takes the first value as the secret.
-            return Form(200, "oauth_consumer_secret=" + secret + "&oauth_consumer_key=" + key);
+            return Text(200, "oauth_consumer_secret=" + secret + "&oauth_consumer_key=" + key);
         }
 
         private Reply GetRequestToken(Request request)
@@ -304,7 +304,7 @@ namespace StandInServer
                 Callback = request.OAuth("oauth_callback"),
             };
             this.requestTokens[token.Token] = token;
-            return Form(200, "oauth_token=" + token.Token + "&oauth_token_secret=" + token.Secret + "&oauth_callback_confirmed=true");
+            return Text(200, "oauth_token=" + token.Token + "&oauth_token_secret=" + token.Secret + "&oauth_callback_confirmed=true");
         }
 
         /// <summary>The grant page: grants at once and sends the browser on to the callback.</summary>
@@ -379,7 +379,7 @@ namespace StandInServer
             string access = this.NewToken("at");
             string secret = this.NewToken("as");
             this.accessTokens[access] = secret;
-            return Form(200, "oauth_token=" + access + "&oauth_token_secret=" + secret);
+            return Text(200, "oauth_token=" + access + "&oauth_token_secret=" + secret);
         }
 
         private string NewToken(string prefix)
@@ -439,14 +439,12 @@ namespace StandInServer
         /// </summary>
         private Reply TimeEntry(Request request)
         {
-            TimeActivity activity;
-            try
+            object model;
+            string problem = ReadModel(request.Body, out model);
+            TimeActivity activity = model as TimeActivity;
+            if (activity == null)
             {
-                activity = (TimeActivity)SerializerFor(typeof(TimeActivity)).Deserialize(new MemoryStream(request.Body));
-            }
-            catch (InvalidOperationException ex)
-            {
-                return Text(400, "Not a TimeActivity: " + ex.Message);
+                return Text(400, problem ?? "Not a TimeActivity");
             }
             List<object> stored = this.Stored("time:" + request.Match.Groups["dbid"].Value, "timeactivity");
             int known = activity.Id != null && activity.Id.idDomain == idDomainEnum.QBO ? stored.FindIndex(o => IdOf(o) == activity.Id.Value) : -1;
@@ -767,11 +765,6 @@ namespace StandInServer
                 SerializerFor(body.GetType()).Serialize(writer, body);
             }
             return new Reply { Status = status, ContentType = "application/xml; charset=utf-8", Body = stream.ToArray() };
-        }
-
-        private static Reply Form(int status, string text)
-        {
-            return new Reply { Status = status, ContentType = "text/plain; charset=utf-8", Body = Encoding.UTF8.GetBytes(text) };
         }
 
         private static Reply Text(int status, string text)
