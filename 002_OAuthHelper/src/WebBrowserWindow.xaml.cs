@@ -6,8 +6,9 @@ using System.Windows.Navigation;
 namespace OAuthHelper
 {
     /// <summary>
-    /// Shows the grant page. When a navigation reaches the callback that OAuthLib passes, the
-    /// oauth_verifier of that address is kept in Verifier and the window closes.
+    /// Shows the grant page. When a navigation reaches the callback that OAuthLib passes (its path ends
+    /// in the marker and its query carries oauth_verifier), that verifier is kept in Verifier and the
+    /// window closes. The grant page, which only names the callback in its query, loads.
     /// </summary>
     public partial class WebBrowserWindow : Window
     {
@@ -27,10 +28,11 @@ namespace OAuthHelper
 
         private void browser_Navigating(object sender, NavigatingCancelEventArgs e)
         {
-            if (e.Uri != null && e.Uri.OriginalString.Contains(CallbackMarker))
+            string verifier = e.Uri == null ? null : HttpUtility.ParseQueryString(e.Uri.Query)["oauth_verifier"];
+            if (verifier != null && e.Uri.AbsolutePath.EndsWith(CallbackMarker, StringComparison.Ordinal))
             {
                 e.Cancel = true;
-                Verifier = HttpUtility.ParseQueryString(e.Uri.Query)["oauth_verifier"];
+                Verifier = verifier;
                 Close();
             }
         }
