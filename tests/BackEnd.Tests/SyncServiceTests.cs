@@ -78,9 +78,13 @@ namespace BackEnd.Tests
         [Fact]
         public void SwitchingTheDatabaseSwitchesTheCompanyData()
         {
+            client.SetDBID("bdb9kcm4f");
+            Assert.Contains("Birch Bakery", client.GetCompanyData(false));
+            File.Delete(SystemUtils.AppDataPath() + "\\bdb7tqx2a_CompanyCache.xml");
+
             client.SetDBID("bdb7tqx2a");
             Assert.Equal("bdb7tqx2a", client.GetDBID());
-            Assert.Contains("Alder Homes", client.GetCompanyData(true));
+            Assert.Contains("Alder Homes", client.GetCompanyData(false));
 
             client.SetDBID("bdb9kcm4f");
 

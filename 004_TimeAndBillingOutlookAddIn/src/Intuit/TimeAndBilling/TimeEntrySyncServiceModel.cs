@@ -177,6 +177,9 @@ namespace Intuit.TimeAndBilling
 					// Whenever DBID is changed, cached file path must be changed as well
 					SetCachedCompanyDataPath();
 
+					// The previous DBID's data goes, so without a cache GetCompanyData fetches this one's
+					CompanyData = null;
+
 					// Load Cached file if it exists
 					int cachedDurationInHours;
 					LoadCachedCompanyData(out cachedDurationInHours);
@@ -299,8 +302,7 @@ namespace Intuit.TimeAndBilling
 					CompanyData = cachedText;
 			}
 			// CompanyData is replaced only when the cached text parses as CompanyFlatData_DTO.
-			// Otherwise the current value, which may belong to the previous DBID, is returned
-			// unchanged.
+			// Otherwise the current value is returned unchanged.
 			return CompanyData;
 		}
 
