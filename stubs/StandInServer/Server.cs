@@ -88,6 +88,7 @@ namespace StandInServer
             this.Map("GET", @"^/AuthMgr/Authorize$", false, this.Authorize);
             this.Map(null, @"^/oauth/v1/get_access_token$", false, this.GetAccessToken);
             this.Map("GET", @"callback_oauth_verifier$", false, this.CallbackPage);
+            this.Map("GET", @"^/$", false, request => Html(200, "Workplace", "<p>Workplace</p>")); // the connectivity check
 
             // Workplace data (access token needed).
             this.Map("GET", @"^/db/main$", true, this.GrantedDatabases);

@@ -10,9 +10,10 @@ using Outlook = Microsoft.Office.Interop.Outlook;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// The add-in's sync list and settings, in the files the add-in keeps; each test puts back
-    /// the files it found.
+    /// The add-in's sync list, settings and connectivity check; each test puts back the files
+    /// it found.
     /// </summary>
+    [Collection("StandIn")]
     public class AddInTests : IDisposable
     {
         // As SystemUtils names them, so they are the same files with or without MONO_IOMAP.
@@ -23,9 +24,11 @@ namespace BackEnd.Tests
         };
 
         private readonly string[] found = new string[Files.Length];
+        private readonly StandIn standIn;
 
-        public AddInTests()
+        public AddInTests(StandIn standIn)
         {
+            this.standIn = standIn;
             for (int i = 0; i < Files.Length; i++)
             {
                 found[i] = File.Exists(Files[i]) ? File.ReadAllText(Files[i]) : null;
@@ -100,6 +103,21 @@ namespace BackEnd.Tests
 
             Assert.Same(appointment, SystemUtils.FindOutlookItem(host, appointment.EntryID));
             Assert.Null(SystemUtils.FindOutlookItem(host, "unknown"));
+        }
+
+        [Fact]
+        public void TheConnectivityCheckAsksTheConfiguredServer()
+        {
+            Assert.True(SystemUtils.IsConnected());
+            standIn.Server.Stop();
+            try
+            {
+                Assert.False(SystemUtils.IsConnected());
+            }
+            finally
+            {
+                standIn.Server.Start(18081);
+            }
         }
 
         [Fact]

@@ -191,7 +191,7 @@ namespace TimeAndBillingOutlookAddIn.Common.Utils
          //throws a web exception if not connected
          try
          {
-            HttpWebRequest myRequest = (HttpWebRequest)HttpWebRequest.Create("https://workplace.example/");     // power page for timesheets, can check connectivity
+            HttpWebRequest myRequest = (HttpWebRequest)HttpWebRequest.Create(System.Configuration.ConfigurationManager.AppSettings["ConnectivityCheckUrl"] ?? "https://workplace.example/");     // power page for timesheets, can check connectivity
 
             //To override default timout of 100 sec
             myRequest.Timeout = 3000; //Timeout in Milliseconds (== 3 seconds)
