@@ -97,9 +97,9 @@ namespace OAuthHelper
 
                 OpenGrantPageWithWPFBrowser(session, requestToken);
 
-                // OpenGrantPageWithWPFBrowser writes the verifier only after the token exchange
-                // succeeds.
-                if (!string.IsNullOrEmpty(Settings.Default.VERIFIER_CODE))
+                // OpenGrantPageWithWPFBrowser writes the access token only after the token
+                // exchange succeeds.
+                if (!string.IsNullOrEmpty(Settings.Default.ACCESS_TOKEN))
                 {
                     return true;
                 }
