@@ -121,6 +121,17 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void AnAfternoonUtcTimestampKeepsItsHour()
+        {
+            DateTime afternoon = new DateTime(2026, 3, 9, 14, 5, 7, DateTimeKind.Utc);
+
+            string text = DateUtils.toStringUTC(afternoon);
+
+            Assert.Equal("20260309T140507.000Z", text);
+            Assert.Equal(afternoon, DateUtils.parseUTC(text).ToUniversalTime());
+        }
+
+        [Fact]
         public void SettingsAreSavedAndLoaded()
         {
             SystemUtils.SaveTimeActivitySettings(new SystemUtils.TimeActivitySettings

@@ -10,12 +10,14 @@ namespace Intuit.TimeAndBilling
     {
         public SystemUtils.TimeActivitySettings TASettings { get; set; }
 
+        private SystemUtils.TimeActivitySettings _originalSettings;
+
         public TimeActivitySettingsUI(TimeEntryViewModel teViewModel)
         {
             InitializeComponent();
 
-            // The settings object is shared with the view model, so edits made in the dialog are
-            // seen there even when Cancel is pressed.
+            // The settings object is shared with the view model, so Cancel puts back the values
+            // it had when the dialog opened.
             TASettings = teViewModel.TASettings;
             if (TASettings == null)
             {
@@ -23,6 +25,14 @@ namespace Intuit.TimeAndBilling
                 // handed back to the view model.
                 TASettings = new SystemUtils.TimeActivitySettings();
             }
+
+            _originalSettings = new SystemUtils.TimeActivitySettings
+            {
+                ShowStatusWindow = TASettings.ShowStatusWindow,
+                AutoSyncIntervalSecs = TASettings.AutoSyncIntervalSecs,
+                TAdefaultNotesType = TASettings.TAdefaultNotesType,
+                Billable = TASettings.Billable,
+            };
 
             this.DataContext = TASettings;
         }
@@ -36,6 +46,10 @@ namespace Intuit.TimeAndBilling
 
         private void OnCancel(object sender, RoutedEventArgs e)
         {
+            TASettings.ShowStatusWindow = _originalSettings.ShowStatusWindow;
+            TASettings.AutoSyncIntervalSecs = _originalSettings.AutoSyncIntervalSecs;
+            TASettings.TAdefaultNotesType = _originalSettings.TAdefaultNotesType;
+            TASettings.Billable = _originalSettings.Billable;
             Close();
         }
     }

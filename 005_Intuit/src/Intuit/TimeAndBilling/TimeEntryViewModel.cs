@@ -515,7 +515,7 @@ namespace Intuit.TimeAndBilling
             // path, including after an exception.
             System.Windows.Input.Mouse.OverrideCursor = System.Windows.Input.Cursors.Wait;
 
-            TimeEntrySyncClient sc;
+            TimeEntrySyncClient sc = null;
             try
             {
                 sc = new TimeEntrySyncClient(_IPCMode);
@@ -529,8 +529,7 @@ namespace Intuit.TimeAndBilling
                     // BuildJobAndItemList will check the error: no job or item
                     BuildJobAndItemList(response);
                 }
-                // Close is reached only on success; on an exception the client is left for the
-                // garbage collector.
+                // On an exception the client is aborted below instead.
                 sc.Close();
                 selectedDbId = null;
                 sc = null;
@@ -538,25 +537,30 @@ namespace Intuit.TimeAndBilling
             }
             catch (System.Xml.XmlException)
             {
+                sc.Abort();
                 // We need to re-sync the company data
                 LoadCompanyDataAndBuildLists(true);
             }
             catch (System.Exception)
             {
+                if (sc != null)
+                {
+                    sc.Abort();
+                }
+                ErrorMsgViewVisible = Visibility.Visible;
             }
             System.Windows.Input.Mouse.OverrideCursor = null;
         }
 
         /// <summary>
         /// Like UpdateJobAndItemList but always asks the service to reload, and keeps the old lists
-        /// when the response is null or empty. Errors are swallowed and the lists stay as they
-        /// were.
+        /// when the response is null or empty. On an error the data error is shown.
         /// </summary>
         public void ForceToReloadCompanyData()
         {
             System.Windows.Input.Mouse.OverrideCursor = System.Windows.Input.Cursors.Wait;
 
-            TimeEntrySyncClient sc;
+            TimeEntrySyncClient sc = null;
             try
             {
                 sc = new TimeEntrySyncClient(_IPCMode);
@@ -577,6 +581,11 @@ namespace Intuit.TimeAndBilling
             }
             catch (System.Exception)
             {
+                if (sc != null)
+                {
+                    sc.Abort();
+                }
+                ErrorMsgViewVisible = Visibility.Visible;
             }
             System.Windows.Input.Mouse.OverrideCursor = null;
         }
@@ -587,7 +596,7 @@ namespace Intuit.TimeAndBilling
         /// </summary>
         private void LoadCompanyDataAndBuildLists(bool forceToReload)
         {
-            TimeEntrySyncClient sc;
+            TimeEntrySyncClient sc = null;
             try
             {
                 sc = new TimeEntrySyncClient(_IPCMode);
@@ -601,6 +610,11 @@ namespace Intuit.TimeAndBilling
             }
             catch (System.Exception)
             {
+                if (sc != null)
+                {
+                    sc.Abort();
+                }
+                ErrorMsgViewVisible = Visibility.Visible;
             }
         }
 

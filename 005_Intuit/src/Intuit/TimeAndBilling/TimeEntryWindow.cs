@@ -171,7 +171,7 @@ namespace Intuit.TimeAndBilling {
             }
             catch(Exception)
             {
-
+                throw;
             }
         }
 
@@ -181,7 +181,7 @@ namespace Intuit.TimeAndBilling {
             {
                 DateTime finishTime = DateTime.Parse(this.TEViewModel.FinishTime);
                 // Changing either time recomputes the duration. If either time cannot be parsed,
-                // Duration keeps its previous value.
+                // this field is marked invalid below.
                 ReCalcDuration();
                 if(TEViewModel.Duration < 0)
                 {
@@ -560,9 +560,11 @@ namespace Intuit.TimeAndBilling {
 
             }
             // Running the duration handler also recomputes FinishTime from StartTime and Duration
-            // before the negative check.
+            // before the negative check. Text that is not a number leaves the bound Duration as it
+            // was, so the text itself is checked too.
             durationCtrl_LostFocus(null, null);
-            if(TEViewModel.Duration < 0)
+            decimal typedDuration;
+            if(TEViewModel.Duration < 0 || !decimal.TryParse(this.durationCtrl.Text, out typedDuration))
             {
                 _ValidatingForm = true;
                 this.durationCtrl.Focus();
@@ -596,6 +598,7 @@ namespace Intuit.TimeAndBilling {
             bool bSyncLater = TEViewModel.OutlookApp.Session.Offline || (!SystemUtils.IsConnected());
 
             // Step 2: send to plugin for adding/updating
+            TimeEntrySyncClient ipcClient = null;
             try
             {
                 // Status is reset before every attempt. It only becomes Sent when the reply
@@ -604,7 +607,7 @@ namespace Intuit.TimeAndBilling {
                 Status = TimeEntryViewModel.TimeActivityStatus.Waiting;
                 if(bSyncLater == false)
                 {
-                    TimeEntrySyncClient ipcClient = new TimeEntrySyncClient(_IPCMode);
+                    ipcClient = new TimeEntrySyncClient(_IPCMode);
                     ipcClient.SetDBID(TEViewModel.SelectedDBItem.DbId);
                     string syncResult = ipcClient.AddTimeEntry(serializeTimeActivity(timeActivity));
                     ipcClient.Close();
@@ -623,6 +626,10 @@ namespace Intuit.TimeAndBilling {
             }
             catch(Exception)
             {
+                if(ipcClient != null)
+                {
+                    ipcClient.Abort();
+                }
                 // The appointment below is still written after a failed send. The false return
                 // only keeps the window open.
                 result = false;
@@ -640,6 +647,9 @@ namespace Intuit.TimeAndBilling {
             else
             {
                 appointment = TEViewModel.OutlookApp.CreateItem(OlItemType.olAppointmentItem) as AppointmentItem;
+                // Kept, so a save retried after a failed send updates this appointment instead of
+                // creating another.
+                TEViewModel.OLItem = appointment;
             }
             appointment.Start = timeActivity.StartTime;
             appointment.End = timeActivity.EndTime;
@@ -908,6 +918,7 @@ namespace Intuit.TimeAndBilling {
             // Communicate with the server
             TimeEntrySyncClient ipcClient = new TimeEntrySyncClient(_IPCMode);
             ipcClient.LogOff();
+            ipcClient.Close();
             this.Close();
 
         }

@@ -10,7 +10,7 @@ namespace TimeAndBillingOutlookAddIn.Common.Utils
     {
         // Outlook returns  UTC date value. We need to take this into account when 
         // sending value to the TAP API
-        public const string UTC_FORMAT = "yyyyMMddThhmmss.fffZ";
+        public const string UTC_FORMAT = "yyyyMMddTHHmmss.fffZ";
         public const string DATE_FORMAT = "yyyyMMdd";
 
         public static DateTime parseUTC(string timestamp)
@@ -29,8 +29,6 @@ namespace TimeAndBillingOutlookAddIn.Common.Utils
             if (timestamp == System.DateTime.MinValue)
                 return null;
 
-            // The hh pattern is a 12-hour clock with no AM/PM marker, so 14:05 and 02:05 format
-            // identically; a parse of this text cannot tell them apart.
             return timestamp.ToUniversalTime().ToString(UTC_FORMAT);
         }
 

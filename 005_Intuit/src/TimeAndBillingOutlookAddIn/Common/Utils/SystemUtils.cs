@@ -197,14 +197,17 @@ namespace TimeAndBillingOutlookAddIn.Common.Utils
             myRequest.Timeout = 3000; //Timeout in Milliseconds (== 3 seconds)
 
             HttpWebResponse httpWebResponse = (HttpWebResponse)myRequest.GetResponse();
-            // Any status other than OK counts as offline; that response is not closed here.
+            // Any status other than OK counts as offline.
             if (HttpStatusCode.OK == httpWebResponse.StatusCode)
             {
                httpWebResponse.Close();
                isConnected = true;
             }
             else
+            {
+               httpWebResponse.Close();
                isConnected = false;
+            }
          }
          catch (WebException wex)
          {
