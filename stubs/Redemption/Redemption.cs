@@ -29,6 +29,8 @@ namespace Redemption
 
         void Logon([Optional] object ProfileName, [Optional] object Password, [Optional] object ShowDialog,
             [Optional] object NewSession, [Optional] object ParentWindowHandle, [Optional] object NoMailbox);
+
+        void Logoff();
     }
 
     public interface RDOSession : IRDOSession
@@ -138,6 +140,11 @@ namespace Redemption
             [Optional] object NewSession, [Optional] object ParentWindowHandle, [Optional] object NoMailbox)
         {
             _loggedOn = true;
+        }
+
+        public void Logoff()
+        {
+            _loggedOn = false;
         }
     }
 

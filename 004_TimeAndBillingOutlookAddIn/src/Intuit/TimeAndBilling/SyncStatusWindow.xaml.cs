@@ -61,7 +61,11 @@ namespace Intuit.TimeAndBilling
                 }
                 TimeEntrySyncService.StartService();
             }
-            catch (Exception) { }
+            catch (Exception exc)
+            {
+                TimeEntrySyncServiceModel.Instance.AddToStatusWindow("Starting the sync service failed: " + exc.Message);
+                this.Show();
+            }
 
         }
 

@@ -542,6 +542,8 @@ namespace Intuit.TimeAndBilling
 			if (!lib.GetAccessToken(_appToken))
 			{
 				AddToStatusWindow("GetIPPAppInstanceID():GetAccessToken() failed");
+				// The empty list is not written over the cached one.
+				rebuildListFromServerError = true;
 			}
 			else
 			{
@@ -605,6 +607,10 @@ namespace Intuit.TimeAndBilling
 					appInstList.Clear();
 					rebuildListFromServerError = true;
 					LoadDBInfoCachedFile(out appInstList);
+					if (appInstList == null)
+					{
+						appInstList = new List<AppInstance_DTO>();
+					}
 				}
 				catch (Exception exc)
 				{
@@ -614,8 +620,8 @@ namespace Intuit.TimeAndBilling
 			try
 			{
 				_ippAppInstanceIDs = SerializeUtil.ToXml(appInstList, typeof(List<AppInstance_DTO>));
-				// Only a WebException skips this write. A token failure or any other exception
-				// still caches whatever list was built, even if it is empty or partial.
+				// A WebException or a token failure skips this write. Any other exception still
+				// caches whatever list was built, even if it is empty or partial.
 				if (!rebuildListFromServerError)
 				{
 					SaveToCacheFile(_cachedDBDataListPath, _ippAppInstanceIDs);
@@ -634,7 +640,7 @@ namespace Intuit.TimeAndBilling
 		{
 			dbList = null;
 
-			// This returns false only when the file is missing, empty or unreadable.
+			// This returns false when the file is missing, empty, unreadable or not a list.
 			// LoadCachedFile catches its own errors and returns null.
 			bool success = true;
 			try
@@ -643,6 +649,7 @@ namespace Intuit.TimeAndBilling
 				if (!String.IsNullOrEmpty(str))
 				{
 					dbList = SerializeUtil.FromXml(str, typeof(List<AppInstance_DTO>)) as List<AppInstance_DTO>;
+					success = dbList != null;
 				}
 				else
 				{
@@ -796,7 +803,16 @@ namespace Intuit.TimeAndBilling
 			{
 				//This is where each user would log using their Outlook credentials 
 				AddToStatusWindow("Creating RDOSession()...");
-				// A new RDO session is created on every call to SyncNow.
+				// A new RDO session is created on every call to SyncNow, after the previous one is
+				// let go.
+				if (_syncProvider is IDisposable)
+				{
+					((IDisposable)_syncProvider).Dispose();
+				}
+				if (_session != null)
+				{
+					_session.Logoff();
+				}
 				_session = new RDOSessionClass();
 
 				AddToStatusWindow("LogOn...");

@@ -25,6 +25,10 @@ namespace TimeAndBillingOutlookAddIn.CalendarSync.ICS
         private RDOSession _session;
         private IMAPIUtils _mapiUtils;
         private bool _disposed;
+        /// <summary>
+        /// False when the session was handed in by the caller, who still uses it.
+        /// </summary>
+        private bool _ownsSession;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="ICSSyncProvider"/> class.
@@ -43,6 +47,7 @@ namespace TimeAndBillingOutlookAddIn.CalendarSync.ICS
         public ICSSyncProvider(object mapiSession)
         {
             _session = new RDOSessionClass();
+            _ownsSession = true;
             _session.MAPIOBJECT = mapiSession;
             _store = _session.Stores.DefaultStore;
             _mapiUtils = new MAPIUtilsClass();
@@ -63,6 +68,7 @@ namespace TimeAndBillingOutlookAddIn.CalendarSync.ICS
                 object entryId = folder.get_Fields(PR_SOURCE_KEY);
                 info.ID = _mapiUtils.HrArrayToString(entryId);
                 info.Path = folder.Name;
+                Release(folder);
             }
 
             return info;
@@ -81,7 +87,8 @@ namespace TimeAndBillingOutlookAddIn.CalendarSync.ICS
             try
             {
                 // The token is only written back after SyncItems returns. If it throws, syncState
-                // keeps the old token, the same changes are requested next run, and 0 is returned.
+                // keeps the old token, the same changes are requested next run, and the error goes
+                // to the caller.
                 string syncToken = syncState.SyncToken;
                 List<SyncItem> items = SyncItems(ref syncToken);
                 changeCount = items.Count;
@@ -89,6 +96,7 @@ namespace TimeAndBillingOutlookAddIn.CalendarSync.ICS
             }
             catch (Exception)
             {
+                throw;
             }
 
             return changeCount;
@@ -120,7 +128,9 @@ namespace TimeAndBillingOutlookAddIn.CalendarSync.ICS
                 // The change set is 1-based, so three changes are read as items 1 to 3.
                 for (int i = 1; i <= count; i++)
                 {
-                    SyncItem(changeSet.Item(i), calFolder.Name, entries);
+                    IRDOSyncMessageItem change = changeSet.Item(i);
+                    SyncItem(change, calFolder.Name, entries);
+                    Release(change);
                 }
 
                 return entries;
@@ -155,6 +165,7 @@ namespace TimeAndBillingOutlookAddIn.CalendarSync.ICS
                     entry.Operation = item.IsNewMessage ? SyncOperation.Add : SyncOperation.Update;
                     entry.Folder = folder;
                 }
+                Release(calendarItem);
             }
             else if (item.Kind == rdoSyncItemKind.rdoSyncDeletedItemKind)
             {
@@ -210,8 +221,8 @@ namespace TimeAndBillingOutlookAddIn.CalendarSync.ICS
 
         protected virtual void Dispose(bool disposing)
         {
-            // Repeated calls do nothing after the first.
-            if (!_disposed)
+            // Repeated calls do nothing after the first, and the finalizer releases nothing.
+            if (!_disposed && disposing)
             {
                 // The store was obtained from the session, so it is released first.
                 if (_store != null)
@@ -222,7 +233,10 @@ namespace TimeAndBillingOutlookAddIn.CalendarSync.ICS
 
                 if (_session != null)
                 {
-                    Release(_session);
+                    if (_ownsSession)
+                    {
+                        Release(_session);
+                    }
                     _session = null;
                 }
 
