@@ -49,8 +49,8 @@ namespace Intuit.TimeAndBilling
 
         void SyncStatusWindow_Loaded(object sender, RoutedEventArgs e)
         {
-            // The window starts hidden and is only shown when the model asks for it. Company data
-            // is loaded before the service starts.
+            // The window starts hidden and is only shown when the model asks for it or the service
+            // fails to start. Company data is loaded before the service starts.
             this.Hide();
             TimeEntrySyncServiceModel.Instance.InitCompanyData();
             try
