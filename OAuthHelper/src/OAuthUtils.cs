@@ -66,12 +66,7 @@ namespace OAuthHelper {
                 throw new Exception("Missing or invalid Verifier Code");
             }
             
-            var accessToken = session.ExchangeRequestTokenForAccessToken(requestToken, verifierCode);
-
-            String atoken = accessToken.Token;
-            String asecret = accessToken.TokenSecret;
-
-            return accessToken;
+            return session.ExchangeRequestTokenForAccessToken(requestToken, verifierCode);
         }
 
         public static void OpenGrantPageWithDefaultBrowser(IOAuthSession session, IToken requestToken)
@@ -100,9 +95,7 @@ namespace OAuthHelper {
             request = request.ForUrl(url);
             request = request.SignWithToken();
             
-            var oauthHeader = request.Context.GenerateOAuthParametersForHeader();
-
-            return oauthHeader;
+            return request.Context.GenerateOAuthParametersForHeader();
         }
 
         /// <summary>
@@ -146,15 +139,13 @@ namespace OAuthHelper {
                 SignatureMethod = "HMAC-SHA1"
             };
 
-            var oauthSession = new OAuthSession
+            return new OAuthSession
                 (
                     consumerContext,
                     Settings.Default.URL_REQUEST_TOKEN,
                     Settings.Default.URL_AUTHORIZE_REQUEST,
                     Settings.Default.URL_ACCESS_TOKEN
                 );
-
-            return oauthSession;
         }
 
         /// <summary>
@@ -163,9 +154,9 @@ namespace OAuthHelper {
         /// without '=', throws IndexOutOfRangeException. Any text after a second '=' in a value is
         /// dropped.
         /// </summary>
-        internal static void GetConsumerKeyAndSecret(string parseMe, out string consumerSecret, out string consumerKey)
+        internal static void GetConsumerKeyAndSecret(string response, out string consumerSecret, out string consumerKey)
         {
-            string[] keyAndSecret = parseMe.Split('&');
+            string[] keyAndSecret = response.Split('&');
             string[] secret = keyAndSecret[0].Split('=');
             string[] key = keyAndSecret[1].Split('=');
             consumerSecret = secret[1];

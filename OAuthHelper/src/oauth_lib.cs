@@ -117,15 +117,15 @@ namespace OAuthHelper
         /// </summary>
         public Intuit.Platform.Client.OAuth.SimpleKeyStore getSimpleKeyStore()
         {
-            Intuit.Platform.Client.OAuth.SimpleKeyStore m_SimpleKeyStore = new Intuit.Platform.Client.OAuth.SimpleKeyStore();
+            Intuit.Platform.Client.OAuth.SimpleKeyStore keyStore = new Intuit.Platform.Client.OAuth.SimpleKeyStore();
 
-            m_SimpleKeyStore.AccessToken = Settings.Default.ACCESS_TOKEN;
-            m_SimpleKeyStore.AccessTokenSecret = Settings.Default.ACCESS_TOKEN_SECRET;
+            keyStore.AccessToken = Settings.Default.ACCESS_TOKEN;
+            keyStore.AccessTokenSecret = Settings.Default.ACCESS_TOKEN_SECRET;
 
-            m_SimpleKeyStore.ConsumerKey = Settings.Default.CONSUMER_KEY;
-            m_SimpleKeyStore.ConsumerSecret = Settings.Default.CONSUMER_SECRET;
+            keyStore.ConsumerKey = Settings.Default.CONSUMER_KEY;
+            keyStore.ConsumerSecret = Settings.Default.CONSUMER_SECRET;
 
-            return m_SimpleKeyStore;
+            return keyStore;
         }
 
         /// <summary>
@@ -140,9 +140,7 @@ namespace OAuthHelper
                 TokenSecret = Settings.Default.ACCESS_TOKEN_SECRET        
             };
 
-            string authzHeader = OAuthUtils.GenerateOAuthAuthorizationHeader(accessToken, destURL);
-
-            return authzHeader;
+            return OAuthUtils.GenerateOAuthAuthorizationHeader(accessToken, destURL);
         }
 
         /// <summary>
@@ -157,9 +155,7 @@ namespace OAuthHelper
                 TokenSecret = Settings.Default.ACCESS_TOKEN_SECRET
             };
 
-            string queryUri = OAuthUtils.GenerateOAuthUriWithQueryParams(accessToken, destURL);
-       
-            return queryUri;
+            return OAuthUtils.GenerateOAuthUriWithQueryParams(accessToken, destURL);
         }		
 
         private void OpenGrantPageWithEmbeddedBrowser(IOAuthSession session, IToken requestToken)

@@ -178,7 +178,6 @@ namespace OAuthHelper.Properties {
         
         /// <summary>
         /// Written after a successful token exchange or through OAuthLib.SetVerifierCode.
-        /// OAuthLib.GetAccessToken treats any non-empty value as success.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.UserScopedSettingAttribute()]
