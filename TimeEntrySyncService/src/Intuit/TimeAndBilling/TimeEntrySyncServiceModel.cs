@@ -216,45 +216,45 @@ namespace Intuit.TimeAndBilling
 
 		private int DiffHoursNowAndLastModifiedDateTimeOnCachedFile(string cachedFilePath)
 		{
-			int diffMinutes = 0;
+			int diffHours = 0;
 			try
 			{
 				System.IO.FileInfo info = new System.IO.FileInfo(cachedFilePath);
 				if (info != null)
 				{
 					DateTime lastModifiedDateTime = info.LastWriteTime;
-					diffMinutes = (int)(DateTime.Now - lastModifiedDateTime).TotalHours;
+					diffHours = (int)(DateTime.Now - lastModifiedDateTime).TotalHours;
 				}
 			}
 			catch (Exception)
 			{
 
 			}
-			return diffMinutes;
+			return diffHours;
 		}
 
 		private string LoadCachedFile(string cachedFilePath)
 		{
-			string text = null;
+			string contents = null;
 			try
 			{
 				// Any read failure is logged and turned into null, which callers treat as having
 				// no cache.
 				StreamReader reader = new StreamReader(cachedFilePath);
-				text = reader.ReadToEnd();
+				contents = reader.ReadToEnd();
 				reader.Close();
 			}
 			catch (FileNotFoundException fnfe)
 			{
 				AddToStatusWindow(fnfe.Message);
-				text = null;
+				contents = null;
 			}
 			catch (Exception ex)
 			{
 				AddToStatusWindow(ex.Message);
-				text = null;
+				contents = null;
 			}
-			return text;
+			return contents;
 		}
 
 		private void DeleteCachedFile(string cachedFilePath)
@@ -413,17 +413,17 @@ namespace Intuit.TimeAndBilling
 				// body has been read.
 				return content;
 			}
-			string server = _server + _currentIPPAppDBID + "/TimeEntry";
+			string url = _server + _currentIPPAppDBID + "/TimeEntry";
 			// The header is signed for this exact URL, so the URL has to be final before this
 			// call.
-			string headVal = lib.GetOAuthHeader(server);
+			string headVal = lib.GetOAuthHeader(url);
 
 			// Serialize
 			string serializedXML = serializeTimeActivity(timeActivity);
 
 			try
 			{
-				var request = (HttpWebRequest)WebRequest.Create(server);
+				var request = (HttpWebRequest)WebRequest.Create(url);
 				request.Method = "POST";
 				request.Headers.Add("Authorization", headVal);
 				request.ContentType = "application/xml";
@@ -436,7 +436,7 @@ namespace Intuit.TimeAndBilling
 					using (XmlTextWriter writer = new XmlTextWriter(sendingStream, Encoding.UTF8))
 					{
 						AddToStatusWindow("[REQUEST]");
-						AddToStatusWindow(server);
+						AddToStatusWindow(url);
 						AddToStatusWindow(headVal);
 
 						serializer.Serialize(writer, timeActivity);
@@ -554,11 +554,11 @@ namespace Intuit.TimeAndBilling
 				{
 					// 1.a. Get a list of DBIDs given a list of apptokens to which the user signed up
 					SimpleKeyStore keyStore = lib.getSimpleKeyStore();
-					OAuthConnector connector = new OAuthConnector(new ProductionWorkplaceOAuthUrls() as IOAuthUrls, keyStore as IOAuthKeyStore);
+					OAuthConnector connector = new OAuthConnector(new ProductionWorkplaceOAuthUrls(), keyStore);
 					PlatformSessionContext platformContext = new PlatformSessionContext()
 					{
 						AppToken = _appToken,
-						RequestAuthorizer = connector as IRequestAuthorizer
+						RequestAuthorizer = connector
 					};
 					// Only databases whose name contains _dbNameContains are returned.
 					dbInfoRet = platformContext.GetGrantedDBs(PlatformSessionContext.GetNameMustContainFilter(_dbNameContains), false, null, false, true);
@@ -645,10 +645,10 @@ namespace Intuit.TimeAndBilling
 			bool success = true;
 			try
 			{
-				string str = LoadCachedFile(_cachedDBDataListPath);
-				if (!String.IsNullOrEmpty(str))
+				string cachedXml = LoadCachedFile(_cachedDBDataListPath);
+				if (!String.IsNullOrEmpty(cachedXml))
 				{
-					dbList = SerializeUtil.FromXml(str, typeof(List<AppInstance_DTO>)) as List<AppInstance_DTO>;
+					dbList = SerializeUtil.FromXml(cachedXml, typeof(List<AppInstance_DTO>)) as List<AppInstance_DTO>;
 					success = dbList != null;
 				}
 				else
@@ -692,15 +692,15 @@ namespace Intuit.TimeAndBilling
 
 				// Here the OAuth parameters go in the query string. SaveTimeEntry sends them in an
 				// Authorization header instead.
-				string server = lib.GetOAuthUriWithQueryParams(_server + _currentIPPAppDBID + "/CompanyFlatData");
+				string url = lib.GetOAuthUriWithQueryParams(_server + _currentIPPAppDBID + "/CompanyFlatData");
 
 				// Logging
 				AddToStatusWindow("[REQUEST]");
-				AddToStatusWindow(server);
+				AddToStatusWindow(url);
 
 				try
 				{
-					var request = (HttpWebRequest)WebRequest.Create(server);
+					var request = (HttpWebRequest)WebRequest.Create(url);
 					request.Method = "GET";
 					request.ContentType = "application/xml";
 
@@ -754,20 +754,19 @@ namespace Intuit.TimeAndBilling
 			OAuthLib lib = new OAuthLib();
 			if (!lib.GetAccessToken(_appToken))
 			{
-				String err = "Get AccessToken failed: LogOff and Login again.";
-				AddToStatusWindow(err);
+				AddToStatusWindow("Get AccessToken failed: LogOff and Login again.");
 			}
 			else
 			{
-				string server = lib.GetOAuthUriWithQueryParams(_server + dbId + "/CompanyName");
+				string url = lib.GetOAuthUriWithQueryParams(_server + dbId + "/CompanyName");
 
 				// Logging
 				AddToStatusWindow("[REQUEST]");
-				AddToStatusWindow(server);
+				AddToStatusWindow(url);
 
 				try
 				{
-					var request = (HttpWebRequest)WebRequest.Create(server);
+					var request = (HttpWebRequest)WebRequest.Create(url);
 					request.Method = "GET";
 					request.ContentType = "application/xml";
 
@@ -817,7 +816,7 @@ namespace Intuit.TimeAndBilling
 
 				AddToStatusWindow("LogOn...");
 				// MAPI log in.. session = MAPI logon using RDO
-				((IRDOSession)_session).Logon(null, null, false, false, null, null);
+				_session.Logon(null, null, false, false, null, null);
 
 				AddToStatusWindow("Creating ICSSyncProvider()...");
 				_syncProvider = new ICSSyncProvider(_session);

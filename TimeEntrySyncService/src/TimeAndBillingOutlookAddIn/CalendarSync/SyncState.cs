@@ -24,7 +24,7 @@ namespace TimeAndBillingOutlookAddIn.CalendarSync
     /// </summary>
     public interface ISyncProvider
     {
-        FolderInfo GetContactFolder();
+        FolderInfo GetCalendarFolderInfo();
 
         int SyncFolder(SyncState syncState);
     }

@@ -25,10 +25,7 @@ namespace TimeAndBillingOutlookAddIn.CalendarSync
 
         public override SyncState Load()
         {
-            SyncState syncState = base.Load();
-
-            return syncState;
-            
+            return base.Load();
         }
 
         public override void Save()

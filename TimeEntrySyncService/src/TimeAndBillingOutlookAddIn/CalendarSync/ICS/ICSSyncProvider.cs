@@ -57,7 +57,7 @@ namespace TimeAndBillingOutlookAddIn.CalendarSync.ICS
         /// Gets the calendar folder.
         /// </summary>
         /// <returns>information about the calendar folder</returns>
-        public FolderInfo GetContactFolder()
+        public FolderInfo GetCalendarFolderInfo()
         {
             var info = new FolderInfo();
 
@@ -65,8 +65,8 @@ namespace TimeAndBillingOutlookAddIn.CalendarSync.ICS
             // With no calendar folder, the returned FolderInfo keeps its default ID and Path.
             if (folder != null)
             {
-                object entryId = folder.get_Fields(PR_SOURCE_KEY);
-                info.ID = _mapiUtils.HrArrayToString(entryId);
+                object sourceKey = folder.get_Fields(PR_SOURCE_KEY);
+                info.ID = _mapiUtils.HrArrayToString(sourceKey);
                 info.Path = folder.Name;
                 Release(folder);
             }
@@ -197,8 +197,8 @@ namespace TimeAndBillingOutlookAddIn.CalendarSync.ICS
         /// <returns></returns>
         private TimeEntry Adapt(IRDOAppointmentItem calendarItem)
         {
-            string entryId = _mapiUtils.HrArrayToString(calendarItem.get_Fields(PR_SOURCE_KEY));
-            return Adapt(calendarItem, entryId);
+            string sourceKey = _mapiUtils.HrArrayToString(calendarItem.get_Fields(PR_SOURCE_KEY));
+            return Adapt(calendarItem, sourceKey);
         }
 
         /// <summary>
