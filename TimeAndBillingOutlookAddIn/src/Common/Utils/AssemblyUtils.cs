@@ -16,16 +16,16 @@ namespace TimeAndBillingOutlookAddIn.Common.Utils
         {
             // Entry assembly is null when unmanaged code starts the process, such as a host
             // loading the add-in or a test runner, so fall back to this library's own assembly.
-            Assembly ass = Assembly.GetEntryAssembly();
-            if (ass != null)
+            Assembly assembly = Assembly.GetEntryAssembly();
+            if (assembly != null)
             {
                 Trace.WriteLine("GetEntryAssembly()");
-                return ass;
+                return assembly;
             }
 
-            ass = Assembly.GetExecutingAssembly();
+            assembly = Assembly.GetExecutingAssembly();
             Trace.WriteLine("GetExecutingAssembly()");
-            return ass;
+            return assembly;
         }
 
         public static string GetAssemblyName(Assembly a)

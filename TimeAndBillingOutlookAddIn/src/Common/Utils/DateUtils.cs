@@ -52,8 +52,7 @@ namespace TimeAndBillingOutlookAddIn.Common.Utils
             {
                 // A null provider uses the current culture; any text not matching yyyyMMdd exactly
                 // throws FormatException rather than returning null.
-                DateTime base_ = DateTime.ParseExact(value, DATE_FORMAT, null);
-                ret = base_;
+                ret = DateTime.ParseExact(value, DATE_FORMAT, null);
             }
             return ret;
         }

@@ -97,8 +97,7 @@ namespace TimeAndBillingOutlookAddIn.Common.Utils
          }
          try
          {
-            TimeSpan ts = new System.TimeSpan(1, 0, 0, 0, 0);
-            DateTime yesterday = DateTime.Today - ts;
+            DateTime yesterday = DateTime.Today - new System.TimeSpan(1, 0, 0, 0, 0);
             // Matches only files whose names begin with yesterday's long date, so logs from two or
             // more days ago are not removed by this pass.
             string pattern = yesterday.ToLongDateString() + "*.*";

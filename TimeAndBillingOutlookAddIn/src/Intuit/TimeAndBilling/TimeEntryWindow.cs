@@ -359,7 +359,7 @@ namespace Intuit.TimeAndBilling {
                     TAActionButtonsPanel.IsEnabled = false;
                     TADetailsGrid.IsEnabled = false;
                     TADataPickerReadOnlyGrid.Visibility = Visibility.Visible;
-                    TEViewModel.StatusDetails = "[Read-only] Do not have permission to this company";
+                    TEViewModel.StatusDetails = TimeEntryViewModel.NO_PERMISSION_COMPANY;
                     this.CompanyDropDownGrid.Visibility = Visibility.Collapsed;
                     this.RefreshCompanyBtn.Visibility = Visibility.Collapsed;
                     this.TACompanyLabelGrid.Visibility = Visibility.Visible;
@@ -424,11 +424,11 @@ namespace Intuit.TimeAndBilling {
                 }
                 if(TEViewModel.ErrorDbListViewVisible == Visibility.Visible)
                 {
-                    TEViewModel.StatusDetails = "No company can be loaded";
+                    TEViewModel.StatusDetails = TimeEntryViewModel.NO_DB_AVAILABLE;
                 }
                 if(TEViewModel.ErrorMsgViewVisible == Visibility.Visible)
                 {
-                    TEViewModel.StatusDetails = "Cannot load data from the selected company";
+                    TEViewModel.StatusDetails = TimeEntryViewModel.CANNOT_LOAD_COMPANY_DATA;
                 }
                 // A new entry has nothing to remove.
                 removeTAButton.Visibility = Visibility.Hidden;
@@ -515,26 +515,26 @@ namespace Intuit.TimeAndBilling {
             TEViewModel.TAPayload.TAInfo = timeActivity;
             TEViewModel.TAPayload.fullNotes = TEViewModel.Notes;
 
-            string pad = null;
+            string payloadXml = null;
             try
             {
                 XmlSerializer ser = new XmlSerializer(typeof(TimeEntryViewModel.TimeActivityPayload));
                 using(TextWriter writer = new StringWriter())
                 {
                     ser.Serialize(writer, TEViewModel.TAPayload);
-                    pad = writer.ToString();
+                    payloadXml = writer.ToString();
                     writer.Close();
                 }
             }
             catch(Exception)
             {
-                pad = null;
+                payloadXml = null;
             }
-            return pad;
+            return payloadXml;
         }
         private bool ValidateTAforSave()
         {
-            bool r = true;
+            bool isValid = true;
             if(TEViewModel.Billable)
             {
                 // Customer and service item are required only for billable entries. Non-billable
@@ -546,16 +546,16 @@ namespace Intuit.TimeAndBilling {
                     // next LostFocus on this control is silenced.
                     _ValidatingForm = true;
                     this.custDropDown.Focus();
-                    r = false;
-                    return (r);
+                    isValid = false;
+                    return (isValid);
                 }
                 serviceItemDropDown_LostFocus(null, null);
                 if(this.serviceItemDropDown.SelectedValue == null)
                 {
                     _ValidatingForm = true;
                     this.serviceItemDropDown.Focus();
-                    r = false;
-                    return (r);
+                    isValid = false;
+                    return (isValid);
                 }
 
             }
@@ -568,10 +568,10 @@ namespace Intuit.TimeAndBilling {
             {
                 _ValidatingForm = true;
                 this.durationCtrl.Focus();
-                r = false;
-                return (r);
+                isValid = false;
+                return (isValid);
             }
-            return (r);
+            return (isValid);
         }
 
         /// <returns>True if save is successful; otherwise false</returns>
@@ -698,22 +698,22 @@ namespace Intuit.TimeAndBilling {
         }
         private static string serializeTimeActivity(Intuit.Sb.Cdm.TimeActivity timeActivity)
         {
-            string pad = null;
+            string timeActivityXml = null;
             try
             {
                 XmlSerializer ser = new XmlSerializer(typeof(Intuit.Sb.Cdm.TimeActivity));
                 using(TextWriter writer = new StringWriter())
                 {
                     ser.Serialize(writer, timeActivity);
-                    pad = writer.ToString();
+                    timeActivityXml = writer.ToString();
                     writer.Close();
                 }
             }
             catch(Exception)
             {
-                pad = null;
+                timeActivityXml = null;
             }
-            return pad;
+            return timeActivityXml;
         }
 
         private void OnSaveAndClose(object sender, RoutedEventArgs e)
@@ -733,7 +733,7 @@ namespace Intuit.TimeAndBilling {
                 // The date is kept. Clearing OLItem and TAPayload makes the next save create a new
                 // appointment and a new payload.
                 TEViewModel.StartTime = TEViewModel.FinishTime = DateTime.Now.ToShortTimeString();
-                TEViewModel.Duration = (decimal)0;
+                TEViewModel.Duration = 0;
                 TEViewModel.OLItem = null;
                 TEViewModel.StatusDetails = "";
                 TEViewModel.TAPayload = null;
@@ -766,7 +766,7 @@ namespace Intuit.TimeAndBilling {
                 // For a job, its parent customer goes into CustomerId and its own id into JobId. A
                 // plain customer clears JobId, which SelectCustomerJobAndServiceItem relies on to
                 // match customer rows.
-                if(((CustomerJobTypeEnum)cust.Type).Equals(CustomerJobTypeEnum.Job))
+                if(cust.Type.Equals(CustomerJobTypeEnum.Job))
                 {
                     payload.CustomerId = cust.CustomerId;
                     payload.CustomerName = cust.CustomerName;
@@ -1008,8 +1008,7 @@ namespace Intuit.TimeAndBilling {
             decimal s = Decimal.Round((duration - h - m / 60) * 60 * 60);
             //modify finish time for updated value
             TimeSpan addTime = new TimeSpan((int)h, (int)m, (int)s);
-            DateTime finishTime = startTime + addTime;
-            return finishTime;
+            return startTime + addTime;
         }
 
         private void OnEverySecond(object sender, EventArgs e)
@@ -1029,8 +1028,8 @@ namespace Intuit.TimeAndBilling {
 
         void HandleRequestNavigate(object sender, RequestNavigateEventArgs e)
         {
-            string r = (sender as Hyperlink).NavigateUri.ToString();
-            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(r));
+            string uri = (sender as Hyperlink).NavigateUri.ToString();
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(uri));
             e.Handled = true;
         }         
         
